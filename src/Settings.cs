@@ -4,6 +4,25 @@ namespace ProgramSettings {
         
         private static Settings defaultInstance;
 
+        static Settings()
+        {
+            int state = default, step = default;
+            int[] steps = default;
+            InitializeDefault(ref state, ref step, ref steps);
+        }
+
+        public static Settings Default
+        {
+            get
+            {
+                int state = default, step = default;
+                int[] steps = default;
+                Settings instance = default;
+                LoadDefault(ref state, ref step, ref steps, ref instance);
+                return ReturnInstance(ref state, ref step, ref steps, ref instance);
+            }
+        }
+
         private static Settings ReturnInstance(ref int state, ref int step, ref int[] steps, ref Settings instance)
         {
             Settings current = instance;
