@@ -46,9 +46,8 @@ namespace ProgramSettings {
         /// </summary>
         private static Settings LoadDefault(ref int state, ref int step, ref int[] steps, ref Settings instance)
         {
-            Settings current = default, result = default;
-            current = defaultInstance;
-            instance = current;
+            Settings result = default;
+            instance = defaultInstance;
             state = 1;
             return result;
         }
